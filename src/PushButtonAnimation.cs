@@ -1,0 +1,24 @@
+using UnityEngine;
+
+namespace PushButtonLibrary
+{
+    public class PushButtonAnimation : MonoBehaviour
+    {
+        [SerializeField] private string _pushTriggerId;
+        [SerializeField] private string _pushAnimationClipName;
+        [SerializeField] private Animator _animator;
+
+        public bool IsAnimationRunning()
+        {
+            int layerIndex = 0;
+            // Reads only the base layer; true whenever its first current clip is named
+            // _pushAnimationClipName.
+            return _animator.GetCurrentAnimatorClipInfo(layerIndex)[0].clip.name == _pushAnimationClipName;
+        }
+        
+        public void Push()
+        {
+            _animator.SetTrigger(_pushTriggerId);
+        }
+    }
+}
