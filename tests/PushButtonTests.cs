@@ -1,0 +1,15 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class PushButtonTests
+{
+    [Fact]
+    public void UseWhilePushClipPlaysIsIgnored()
+    {
+        var output = new StringWriter();
+        Console.SetOut(output);
+        typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "use", "use", "Idle", "use" } });
+        Assert.Equal("Pushed\nPush\nPush\nIdle\nPushed\nPush\n", output.ToString());
+    }
+}
