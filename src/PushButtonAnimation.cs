@@ -10,10 +10,9 @@ namespace PushButtonLibrary
 
         public bool IsAnimationRunning()
         {
-            int layerIndex = 0;
             // Reads only the base layer; true whenever its first current clip is named
             // _pushAnimationClipName.
-            return _animator.GetCurrentAnimatorClipInfo(layerIndex)[0].clip.name == _pushAnimationClipName;
+            return _animator.GetCurrentAnimatorClipInfo(0)[0].clip.name == _pushAnimationClipName;
         }
         
         public void Push()
