@@ -12,7 +12,8 @@ namespace PushButtonLibrary
         {
             // Reads only the base layer; true whenever its first current clip is named
             // _pushAnimationClipName.
-            return _animator.GetCurrentAnimatorClipInfo(0)[0].clip.name == _pushAnimationClipName;
+            var clips = _animator.GetCurrentAnimatorClipInfo(0);
+            return clips.Length > 0 && clips[0].clip.name == _pushAnimationClipName;
         }
         
         public void Push()

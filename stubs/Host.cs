@@ -30,7 +30,7 @@ namespace UnityEngine
 
         public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex)
         {
-            return new[] { new AnimatorClipInfo { clip = new AnimationClip { name = Clip } } };
+            return Clip == "" ? [] : new[] { new AnimatorClipInfo { clip = new AnimationClip { name = Clip } } };
         }
     }
 }

@@ -9,7 +9,7 @@ public class PushButtonTests
     {
         var output = new StringWriter();
         Console.SetOut(output);
-        typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "use", "use", "Idle", "use" } });
-        Assert.Equal("Pushed\nPush\nPush\nIdle\nPushed\nPush\n", output.ToString());
+        typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "use", "use", "Idle", "use", "", "use" } });
+        Assert.Equal("Pushed\nPush\nPush\nIdle\nPushed\nPush\n\nPushed\nPush\n", output.ToString());
     }
 }
